@@ -23,16 +23,16 @@ public class LanguageLoader : MonoBehaviour {
 
 	
 	/// <summary>
-	/// Set in the Inspector. Every table is allocated with this length, and the dialogue tables are
-	/// written up to index 71, so it must be at least 72. The Update loops run over the full
-	/// length, not just the filled part.
+	/// Set in the Inspector. Every table but the label keys is allocated with this length, and the
+	/// dialogue tables are written up to index 71, so it must be at least 72. The dialogue loops in
+	/// Update run over the full length; the label loops run over the 58 labels only.
 	/// </summary>
 	public int IndexSize;
 	// Use this for initialization
 	void Start () {
 
-		// Allocation has to come before any of the index writes below, and all tables share one
-		// length so the Update loops can index them in parallel.
+		// Allocation has to come before any of the index writes below. The tables share one length
+		// so the Update loops can index them in parallel; the label keys hold the 58 labels only.
 		UpdateLanguageComplete = new bool[IndexSize];
 
 		USA = new string[IndexSize];
@@ -48,7 +48,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish_Dialogs = new string[IndexSize];
 		Portuguese_Dialogs = new string[IndexSize];
 
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		UN_KEY_COMMONLANG = new int[58];
 
 		// Each label index maps to a PlayerPrefs key suffix, so label i is stored under "LANG" +
 		// this value. For example, index 12 is stored under "LANG12".
@@ -112,7 +112,7 @@ public class LanguageLoader : MonoBehaviour {
         UN_KEY_COMMONLANG[54] = 54; // Play
         UN_KEY_COMMONLANG[55] = 55; // Congratulations
         UN_KEY_COMMONLANG[56] = 56; // Times up!
-        UN_KEY_COMMONLANG[56] = 57; // Previous Episode
+        UN_KEY_COMMONLANG[57] = 57; // Previous Episode
 
         #region Language builder manually
         ///////////////////////////// USA 
@@ -175,7 +175,7 @@ public class LanguageLoader : MonoBehaviour {
         USA[54] = "Play"; //54
         USA[55] = "Congratulations"; //55
         USA[56] = "Times Up"; //56
-        USA[56] = "Previous Episode"; //56
+        USA[57] = "Previous Episode"; //57
 
 
         /////////////////////////////SPANISH
@@ -238,7 +238,7 @@ public class LanguageLoader : MonoBehaviour {
         Spanish[54] = "Jugar"; //54
         Spanish[55] = "Enhorabuena"; //55
         Spanish[56] = "Se acabó el tiempo"; //56
-        Spanish[56] = "Anterior Episodio"; //56
+        Spanish[57] = "Anterior Episodio"; //57
 
         /////////////////////////////Portuguese
         Portuguese[0] = "Jogar";  //0
@@ -299,7 +299,7 @@ public class LanguageLoader : MonoBehaviour {
         Portuguese[54] = "Jogar"; //54
         Portuguese[55] = "Parabéns"; //55
         Portuguese[56] = "Tiempo Esgotado"; //56
-        Portuguese[56] = "Anterior Episódio"; //56
+        Portuguese[57] = "Anterior Episódio"; //57
         #endregion
 
         #region building language process

@@ -44,6 +44,9 @@ public class LanguageLoaderTests {
 	public void EnglishWritesLabelsDialoguesAndSpeakers () {
 		Pick(Launch(), 1);
 		Assert.Equal("Music Volume", PlayerPrefs.GetString("LANG12"));
+		Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
+		Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
 		Assert.Equal(LanguageLoader.USA_Dialogs[10], PlayerPrefs.GetString("2DialogGet3"));
 		Assert.Equal(3, PlayerPrefs.GetInt("2CharGet3"));
 		Assert.Equal(1, PlayerPrefs.GetInt("SelectedLanuuage"));
@@ -55,9 +58,14 @@ public class LanguageLoaderTests {
 		LanguageLoader loader = Launch();
 		Pick(loader, 2);
 		Assert.Equal("Opciones", PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Jugar", PlayerPrefs.GetString("LANG0"));
+		Assert.Equal("Se acabó el tiempo", PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("Anterior Episodio", PlayerPrefs.GetString("LANG57"));
 		Assert.Equal(2, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Pick(loader, 3);
 		Assert.Equal("Opções", PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Jogar", PlayerPrefs.GetString("LANG0"));
+		Assert.Equal("Anterior Episódio", PlayerPrefs.GetString("LANG57"));
 		Assert.Equal(3, PlayerPrefs.GetInt("SelectedLanuuage"));
 	}
 
