@@ -482,11 +482,13 @@ public class LanguageLoader : MonoBehaviour {
 
 		// GLC at 0, which includes a key that was never saved, falls back to language 1. A stored
 		// language of 0 also falls back to 1. Either way the fallback is saved, so later launches
-		// read it back.
+		// read it back. The first launch also saves GLC as 1, so later launches restore the
+		// stored language.
 		if(PlayerPrefs.GetInt("GLC")==0)
 		{
 			AppCount.LanguageSelected =1;	
 			PlayerPrefs.SetInt("SelectedLanuuage",AppCount.LanguageSelected);
+			PlayerPrefs.SetInt("GLC",1);
 		}
 		else if(PlayerPrefs.GetInt("SelectedLanuuage")==0)
         {

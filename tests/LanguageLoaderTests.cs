@@ -95,6 +95,15 @@ public class LanguageLoaderTests {
 	}
 
 	[Fact]
+	public void NextLaunchRestoresTheAppliedLanguage () {
+		Pick(Launch(), 3);
+		LanguageLoader next = Launch();
+		Assert.Equal(3, AppCount.LanguageSelected);
+		Call(next, "Update");
+		Assert.Equal("Opções", PlayerPrefs.GetString("LANG3"));
+	}
+
+	[Fact]
 	public void UpdateWithoutChangeWritesNothing () {
 		LanguageLoader loader = Launch();
 		AppCount.LanguageSelected = 2;
